@@ -10,6 +10,7 @@ using Microsoft.Xna.Framework.Input;
 namespace Celeste.Mod.NoRcbTrigger;
 
 public partial class NoRcbTriggerModule : EverestModule {
+    public static NoRcbTriggerModule Instance { get; private set; }
 
     /// <summary>
     /// Instance is set here so other code can reach this module.
