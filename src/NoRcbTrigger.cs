@@ -9,6 +9,7 @@ using Microsoft.Xna.Framework.Input;
 
 namespace Celeste.Mod.NoRcbTrigger;
 
+[CustomEntity("NoRcbTrigger/NoRcbTrigger")]
 public class NoRcbTrigger : Trigger {
     public NoRcbTrigger(EntityData data, Vector2 offset) : base(data, offset) {}
 

@@ -9,6 +9,10 @@ namespace Celeste.Mod {
         public abstract void Load();
         public abstract void Unload();
     }
+
+    public class CustomEntityAttribute : System.Attribute {
+        public CustomEntityAttribute(string id) {}
+    }
 }
 
 namespace Celeste {
